@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+using Object=System.Object;
+
+/// <summary>
+/// Holds a curve's start, middle and end points.
+/// </summary>
+[Serializable]
+public class BezierPointInfo {
+	public Vector3 		starting;
+	public Vector3 		intermediate;
+	public Vector3 		end;
+}
