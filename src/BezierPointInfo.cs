@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Object=System.Object;
 
 /// <summary>
 /// Holds a curve's start, middle and end points.

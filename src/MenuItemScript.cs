@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using Object=System.Object;
 
 [Serializable]
 public class MenuItemScript : MonoBehaviour
